@@ -3,7 +3,6 @@ using Android.Runtime;
 using Android.Gms.Ads;
 using Android.Gms.Ads.Mediation;
 using Android.Gms.Ads.Mediation.Rtb;
-using Org.XmlPull.Parser;
 using Java.Interop;
 using Java.Lang;
 using Java.Lang.Annotation;
@@ -429,6 +428,11 @@ namespace Com.Google.Ads.Mediation.Applovin
 				GC.KeepAlive (adConfiguration);
 				GC.KeepAlive (callback);
 			}
+		}
+
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.google.ads.mediation.applovin']/class[@name='AppLovinMediationAdapter']/interface[@name='AppLovinMediationAdapter.AdapterError']"
+		[Register ("com/google/ads/mediation/applovin/AppLovinMediationAdapter$AdapterError", "", "Com.Google.Ads.Mediation.Applovin.AppLovinMediationAdapter/IAdapterErrorInvoker")]
+		public partial interface IAdapterError : global::Java.Lang.Annotation.IAnnotation {
 		}
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.google.ads.mediation.applovin']/class[@name='AppLovinMediationAdapter']/interface[@name='AppLovinMediationAdapter.AdapterError']"
