@@ -14,6 +14,13 @@ namespace Com.Applovin.Sdk
 
 		protected AppLovinSdk (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		[Register ("VERSION")]
+		public const string Version = "12.4.2";
+
+		[Register ("getInstance", "(Ljava/lang/String;Lcom/applovin/sdk/AppLovinSdkSettings;Landroid/content/Context;)Lcom/applovin/sdk/AppLovinSdk;", "")]
+		public static AppLovinSdk GetInstance (string sdkKey, AppLovinSdkSettings settings, global::Android.Content.Context context) =>
+			Binding.StaticObject<AppLovinSdk> (_members, "getInstance.(Ljava/lang/String;Lcom/applovin/sdk/AppLovinSdkSettings;Landroid/content/Context;)Lcom/applovin/sdk/AppLovinSdk;", sdkKey, settings, context);
+
 		public AppLovinSdkSettings Settings {
 			[Register ("getSettings", "()Lcom/applovin/sdk/AppLovinSdkSettings;", "")]
 			get => Binding.Object<AppLovinSdkSettings> (_members, "getSettings.()Lcom/applovin/sdk/AppLovinSdkSettings;", this);

@@ -67,6 +67,9 @@ namespace Android.Runtime
 		public static void Void (JniPeerMembers members, string id, global::Java.Lang.Object self, params object [] args) =>
 			With (args, p => { members.InstanceMethods.InvokeVirtualVoidMethod (id, self, p); return 0; });
 
+		public static T StaticObject<T> (JniPeerMembers members, string id, params object [] args) where T : class =>
+			global::Java.Lang.Object.GetObject<T> (With (args, p => members.StaticMethods.InvokeObjectMethod (id, p).Handle), JniHandleOwnership.TransferLocalRef);
+
 		public static T Field<T> (JniPeerMembers members, string id) where T : class =>
 			global::Java.Lang.Object.GetObject<T> (members.StaticFields.GetObjectValue (id).Handle, JniHandleOwnership.TransferLocalRef);
 	}
