@@ -33,9 +33,6 @@ namespace Android.OS
 		[Register ("getBoolean", "(Ljava/lang/String;)Z", "")]
 		public bool GetBoolean (string key) => Binding.Boolean (_members, "getBoolean.(Ljava/lang/String;)Z", this, key);
 
-		[Register ("putBoolean", "(Ljava/lang/String;Z)V", "")]
-		public void PutBoolean (string key, bool value) => Binding.Void (_members, "putBoolean.(Ljava/lang/String;Z)V", this, key, value);
-
 		[Register ("getString", "(Ljava/lang/String;)Ljava/lang/String;", "")]
 		public string GetString (string key) => Binding.String (_members, "getString.(Ljava/lang/String;)Ljava/lang/String;", this, key);
 

@@ -34,11 +34,9 @@ namespace Java.Lang
 
 		public IntPtr Handle => handle;
 
-		internal static IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
-
 		public virtual JniPeerMembers JniPeerMembers => _members;
 
-		protected virtual IntPtr ThresholdClass => class_ref;
+		protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 
 		protected virtual Type ThresholdType => typeof (Object);
 

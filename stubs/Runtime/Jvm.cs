@@ -32,8 +32,8 @@ namespace Android.Runtime
 			Connector = connector;
 		}
 		public string Name { get; }
-		public string Signature { get; set; }
-		public string Connector { get; set; }
+		public string Signature { get; }
+		public string Connector { get; }
 		public bool DoNotGenerateAcw { get; set; }
 	}
 
@@ -269,9 +269,9 @@ namespace Android.Runtime
 			var create = (delegate* unmanaged<IntPtr*, IntPtr*, IntPtr*, int>) NativeLibrary.GetExport (NativeLibrary.Load (Path.Combine (home, "lib", "server", "libjvm.so")), "JNI_CreateJavaVM");
 			// JavaVMInitArgs: version, nOptions, options, ignoreUnrecognized; one JavaVMOption.
 			IntPtr* option = stackalloc IntPtr [] { Marshal.StringToCoTaskMemUTF8 ("-Djava.class.path=" + classPath), IntPtr.Zero };
-			IntPtr* args = stackalloc IntPtr [] { (IntPtr) (0x00010008L | (1L << 32)), (IntPtr) option, IntPtr.Zero };
+			long* args = stackalloc long [] { 0x00010008L | (1L << 32), (long) option, 0 };
 			IntPtr v, e;
-			if (create (&v, &e, args) != 0)
+			if (create (&v, &e, (IntPtr*) args) != 0)
 				throw new InvalidOperationException ("JNI_CreateJavaVM failed.");
 			vm = v;
 		}
