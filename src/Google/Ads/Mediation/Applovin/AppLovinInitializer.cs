@@ -7,12 +7,6 @@ namespace Com.Google.Ads.Mediation.Applovin
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.google.ads.mediation.applovin']/class[@name='AppLovinInitializer']"
 	[global::Android.Runtime.Register ("com/google/ads/mediation/applovin/AppLovinInitializer", DoNotGenerateAcw=true)]
 	public class AppLovinInitializer : global::Java.Lang.Object {
-		internal static new IntPtr class_ref {
-			get {
-				return _members.JniPeerType.PeerReference.Handle;
-			}
-		}
-
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
