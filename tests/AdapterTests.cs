@@ -3,6 +3,7 @@ using Android.Content;
 using Android.Gms.Ads;
 using Android.Gms.Ads.Mediation;
 using Android.Gms.Ads.Mediation.Rtb;
+using Android.Runtime;
 using Com.Applovin.Adview;
 using Com.Applovin.Mediation;
 using Com.Applovin.Mediation.Rtb;
@@ -24,6 +25,32 @@ public class AdapterTests {
 		adapter.Initialize (Recorder.Context, withoutKey, Recorder.Configurations (null));
 		Assert.Null (withoutKey.Result);
 		Assert.NotEmpty (withoutKey.Failure);
+	}
+
+	class CountingAdapter : AppLovinMediationAdapter {
+		public int Configurations = -1;
+
+		public override void Initialize (Context context, IInitializationCompleteCallback callback, IList<MediationConfiguration> configurations)
+		{
+			Configurations = configurations.Count;
+			base.Initialize (context, callback, configurations);
+		}
+	}
+
+	[Fact]
+	public unsafe void JavaCallOfInitializeReachesTheCSharpOverride ()
+	{
+		var counting = new CountingAdapter ();
+		var initialized = new Recorder ();
+		var cls = JNIEnv.GetObjectClass (counting.Handle);
+		var initialize = JNIEnv.GetMethodID (cls, "initialize", "(Landroid/content/Context;Lcom/google/android/gms/ads/mediation/InitializationCompleteCallback;Ljava/util/List;)V");
+		JNIEnv.DeleteLocalRef (cls);
+		var list = JavaList<MediationConfiguration>.ToLocalJniHandle (Recorder.Configurations ("java-key"));
+		JValue* args = stackalloc JValue [] { new JValue (Recorder.Context.Handle), new JValue (initialized.Handle), new JValue (list) };
+		JNIEnv.CallVoidMethod (counting.Handle, initialize, args);
+		JNIEnv.DeleteLocalRef (list);
+		Assert.Equal (1, counting.Configurations);
+		Assert.Equal (true, initialized.Result);
 	}
 
 	[Fact]

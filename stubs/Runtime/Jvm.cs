@@ -47,7 +47,7 @@ namespace Android.Runtime
 		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType) : base (jniPeerTypeName, managedPeerType) {}
 	}
 
-	public class JavaList<T> {
+	public class JavaList<T> where T : class {
 		/// <summary>
 		/// Copies the items into a new java.util.ArrayList, returned as a local reference that the
 		/// caller deletes.
@@ -66,6 +66,25 @@ namespace Android.Runtime
 			}
 			JNIEnv.DeleteLocalRef (cls);
 			return list;
+		}
+
+		/// <summary>
+		/// Copies the items of a java.util.List into a C# list. The list's reference stays with the
+		/// caller.
+		/// </summary>
+		public static unsafe IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+		{
+			if (handle == IntPtr.Zero)
+				return null;
+			IntPtr cls = JNIEnv.FindClass ("java/util/List");
+			IntPtr get = JNIEnv.GetMethodID (cls, "get", "(I)Ljava/lang/Object;");
+			var items = new List<T> ();
+			for (int i = 0, count = JNIEnv.CallIntMethod (handle, JNIEnv.GetMethodID (cls, "size", "()I")); i < count; i++) {
+				JValue index = new JValue ((IntPtr) i);
+				items.Add (global::Java.Lang.Object.GetObject<T> (JNIEnv.CallObjectMethod (handle, get, &index), JniHandleOwnership.TransferLocalRef));
+			}
+			JNIEnv.DeleteLocalRef (cls);
+			return items;
 		}
 	}
 
@@ -205,6 +224,8 @@ namespace Android.Runtime
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms = null) => (byte) Call (39, jobject, jmethod, parms) != 0;
 
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms = null) => (int) Call (51, jobject, jmethod, parms);
+
+		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms = null) => Call (63, jobject, jmethod, parms);
 
 		public static IntPtr NewString (string text)
 		{

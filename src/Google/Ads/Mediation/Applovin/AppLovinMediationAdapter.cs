@@ -53,12 +53,31 @@ namespace Com.Google.Ads.Mediation.Applovin
 		static Delegate cb_loadRewardedAd_Lcom_google_android_gms_ads_mediation_MediationRewardedAdConfiguration_Lcom_google_android_gms_ads_mediation_MediationAdLoadCallback_;
 		static Delegate cb_loadRtbInterstitialAd_Lcom_google_android_gms_ads_mediation_MediationInterstitialAdConfiguration_Lcom_google_android_gms_ads_mediation_MediationAdLoadCallback_;
 		static Delegate cb_loadRtbRewardedAd_Lcom_google_android_gms_ads_mediation_MediationRewardedAdConfiguration_Lcom_google_android_gms_ads_mediation_MediationAdLoadCallback_;
+		static Delegate cb_initialize_Landroid_content_Context_Lcom_google_android_gms_ads_mediation_InitializationCompleteCallback_Ljava_util_List_;
 		/// <summary>
 		/// The class name must match the Register attribute on this type. Every __id string below
 		/// is resolved against this class, and its member IDs are cached here for all instances.
 		/// </summary>
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/ads/mediation/applovin/AppLovinMediationAdapter", typeof (AppLovinMediationAdapter));
 
+		static Delegate GetInitialize_Landroid_content_Context_Lcom_google_android_gms_ads_mediation_InitializationCompleteCallback_Ljava_util_List_Handler ()
+		{
+			if (cb_initialize_Landroid_content_Context_Lcom_google_android_gms_ads_mediation_InitializationCompleteCallback_Ljava_util_List_ == null)
+				cb_initialize_Landroid_content_Context_Lcom_google_android_gms_ads_mediation_InitializationCompleteCallback_Ljava_util_List_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_V) n_Initialize_Landroid_content_Context_Lcom_google_android_gms_ads_mediation_InitializationCompleteCallback_Ljava_util_List_);
+			return cb_initialize_Landroid_content_Context_Lcom_google_android_gms_ads_mediation_InitializationCompleteCallback_Ljava_util_List_;
+		}
+
+		static void n_Initialize_Landroid_content_Context_Lcom_google_android_gms_ads_mediation_InitializationCompleteCallback_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_context, IntPtr native_initializationCompleteCallback, IntPtr native_mediationConfigurations)
+		{
+			global::Com.Google.Ads.Mediation.Applovin.AppLovinMediationAdapter __this = global::Java.Lang.Object.GetObject<global::Com.Google.Ads.Mediation.Applovin.AppLovinMediationAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Content.Context context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer);
+			global::Android.Gms.Ads.Mediation.IInitializationCompleteCallback initializationCompleteCallback = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IInitializationCompleteCallback> (native_initializationCompleteCallback, JniHandleOwnership.DoNotTransfer);
+			// The Java list stays with the caller; its items are copied into a managed list.
+			global::System.Collections.Generic.IList<global::Android.Gms.Ads.Mediation.MediationConfiguration> mediationConfigurations = global::Android.Runtime.JavaList<global::Android.Gms.Ads.Mediation.MediationConfiguration>.FromJniHandle (native_mediationConfigurations, JniHandleOwnership.DoNotTransfer);
+			__this.Initialize (context, initializationCompleteCallback, mediationConfigurations);
+		}
+
+		[Register ("initialize", "(Landroid/content/Context;Lcom/google/android/gms/ads/mediation/InitializationCompleteCallback;Ljava/util/List;)V", "GetInitialize_Landroid_content_Context_Lcom_google_android_gms_ads_mediation_InitializationCompleteCallback_Ljava_util_List_Handler")]
 		public override unsafe void Initialize (global::Android.Content.Context context, global::Android.Gms.Ads.Mediation.IInitializationCompleteCallback initializationCompleteCallback, global::System.Collections.Generic.IList<global::Android.Gms.Ads.Mediation.MediationConfiguration> mediationConfigurations)
 		{
 			// Each __id has the form "javaName.jniSignature" and must match the Java method
