@@ -208,10 +208,10 @@ namespace Com.Applovin.Mediation
 		public class Keys : global::Java.Lang.Object {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.applovin.mediation']/class[@name='AppLovinExtras.Keys']/field[@name='KEY_WATERMARK']"
 			[Register ("KEY_WATERMARK")]
-			public const string KeyWatermark = (string) "google_watermark";
+			public const string KeyWatermark = "google_watermark";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.applovin.mediation']/class[@name='AppLovinExtras.Keys']/field[@name='MUTE_AUDIO']"
 			[Register ("MUTE_AUDIO")]
-			public const string MuteAudio = (string) "mute_audio";
+			public const string MuteAudio = "mute_audio";
 
 			/// <summary>
 			/// Keys only carries string constants and has no public constructor. Being C# const,

@@ -57,7 +57,7 @@ namespace Com.Applovin.Mediation
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.applovin.mediation']/class[@name='AppLovinUtils']/field[@name='ERROR_MSG_REASON_PREFIX']"
 		[Register ("ERROR_MSG_REASON_PREFIX")]
-		public const string ErrorMsgReasonPrefix = (string) "AppLovin SDK returned a load failure callback with reason: ";
+		public const string ErrorMsgReasonPrefix = "AppLovin SDK returned a load failure callback with reason: ";
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.applovin.mediation']/class[@name='AppLovinUtils']/method[@name='appLovinAdSizeFromAdMobAdSize' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.google.android.gms.ads.AdSize']]"
 		[Register ("appLovinAdSizeFromAdMobAdSize", "(Landroid/content/Context;Lcom/google/android/gms/ads/AdSize;)Lcom/applovin/sdk/AppLovinAdSize;", "")]
 		public static unsafe global::Com.Applovin.Sdk.AppLovinAdSize? AppLovinAdSizeFromAdMobAdSize (global::Android.Content.Context? context, global::Android.Gms.Ads.AdSize? adSize)
@@ -66,10 +66,8 @@ namespace Com.Applovin.Mediation
 			// then is decided by the Java method.
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				// The Context is cast to Java.Lang.Object to reach its handle. An implementation
-				// that does not derive from Java.Lang.Object throws InvalidCastException here.
-				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
-				__args [1] = new JniArgumentValue ((adSize == null) ? IntPtr.Zero : ((global::Java.Lang.Object) adSize).Handle);
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
+				__args [1] = new JniArgumentValue ((adSize == null) ? IntPtr.Zero : adSize.Handle);
 				JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("appLovinAdSizeFromAdMobAdSize.(Landroid/content/Context;Lcom/google/android/gms/ads/AdSize;)Lcom/applovin/sdk/AppLovinAdSize;", __args);
 				// TransferLocalRef releases the returned local reference after wrapping. A null
 				// Java result yields null.
@@ -104,8 +102,8 @@ namespace Com.Applovin.Mediation
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
-				__args [1] = new JniArgumentValue ((serverParameters == null) ? IntPtr.Zero : ((global::Java.Lang.Object) serverParameters).Handle);
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
+				__args [1] = new JniArgumentValue ((serverParameters == null) ? IntPtr.Zero : serverParameters.Handle);
 				JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("retrieveSdkKey.(Landroid/content/Context;Landroid/os/Bundle;)Ljava/lang/String;", __args);
 				// GetString copies the Java string into a managed string and frees the local
 				// reference. A null Java result yields null.
@@ -125,7 +123,7 @@ namespace Com.Applovin.Mediation
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null Bundle becomes a null handle. Whether that gives a null id or an
 				// exception depends on the Java method.
-				__args [0] = new JniArgumentValue ((serverParameters == null) ? IntPtr.Zero : ((global::Java.Lang.Object) serverParameters).Handle);
+				__args [0] = new JniArgumentValue ((serverParameters == null) ? IntPtr.Zero : serverParameters.Handle);
 				JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("retrieveZoneId.(Landroid/os/Bundle;)Ljava/lang/String;", __args);
 				return JNIEnv.GetString (__result.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -139,10 +137,9 @@ namespace Com.Applovin.Mediation
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((networkExtras == null) ? IntPtr.Zero : ((global::Java.Lang.Object) networkExtras).Handle);
+				__args [0] = new JniArgumentValue ((networkExtras == null) ? IntPtr.Zero : networkExtras.Handle);
 				// A boolean comes back by value, so there is no reference to release.
-				var __rm = _members.StaticMethods.InvokeBooleanMethod ("shouldMuteAudio.(Landroid/os/Bundle;)Z", __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod ("shouldMuteAudio.(Landroid/os/Bundle;)Z", __args);
 			} finally {
 				GC.KeepAlive (networkExtras);
 			}
@@ -158,10 +155,10 @@ namespace Com.Applovin.Mediation
 		public class ServerParameterKeys : global::Java.Lang.Object {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.applovin.mediation']/class[@name='AppLovinUtils.ServerParameterKeys']/field[@name='SDK_KEY']"
 			[Register ("SDK_KEY")]
-			public const string SdkKey = (string) "sdkKey";
+			public const string SdkKey = "sdkKey";
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.applovin.mediation']/class[@name='AppLovinUtils.ServerParameterKeys']/field[@name='ZONE_ID']"
 			[Register ("ZONE_ID")]
-			public const string ZoneId = (string) "zone_id";
+			public const string ZoneId = "zone_id";
 
 			/// <summary>
 			/// Like Keys, ServerParameterKeys only holds constants compiled into callers.

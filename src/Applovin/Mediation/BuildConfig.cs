@@ -11,16 +11,16 @@ namespace Com.Applovin.Mediation
 	public sealed class BuildConfig : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.applovin.mediation']/class[@name='BuildConfig']/field[@name='ADAPTER_VERSION']"
 		[Register ("ADAPTER_VERSION")]
-		public const string AdapterVersion = (string) "11.11.3.0";
+		public const string AdapterVersion = "11.11.3.0";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.applovin.mediation']/class[@name='BuildConfig']/field[@name='BUILD_TYPE']"
 		[Register ("BUILD_TYPE")]
-		public const string BuildType = (string) "release";
+		public const string BuildType = "release";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.applovin.mediation']/class[@name='BuildConfig']/field[@name='DEBUG']"
 		[Register ("DEBUG")]
-		public const bool Debug = (bool) false;
+		public const bool Debug = false;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.applovin.mediation']/class[@name='BuildConfig']/field[@name='LIBRARY_PACKAGE_NAME']"
 		[Register ("LIBRARY_PACKAGE_NAME")]
-		public const string LibraryPackageName = (string) "com.applovin.mediation";
+		public const string LibraryPackageName = "com.applovin.mediation";
 
 		/// <summary>
 		/// BuildConfig is sealed and its constants are compiled into callers. Reading them never

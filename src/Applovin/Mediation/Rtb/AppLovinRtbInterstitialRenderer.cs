@@ -52,11 +52,11 @@ namespace Com.Applovin.Mediation.Rtb
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-				// Both interface-typed arguments are cast to Java.Lang.Object. Implementations
-				// that do not derive from it throw InvalidCastException before Java is reached.
-				__args [0] = new JniArgumentValue ((adConfiguration == null) ? IntPtr.Zero : ((global::Java.Lang.Object) adConfiguration).Handle);
+				// The interface-typed callback is cast to Java.Lang.Object. An implementation
+				// that does not derive from it throws InvalidCastException before Java is reached.
+				__args [0] = new JniArgumentValue ((adConfiguration == null) ? IntPtr.Zero : adConfiguration.Handle);
 				__args [1] = new JniArgumentValue ((callback == null) ? IntPtr.Zero : ((global::Java.Lang.Object) callback).Handle);
-				// These two are bound classes, so their Handle is read directly. Null is passed as
+				// These two are bound classes as well, so their Handle is read directly. Null is passed as
 				// a null handle.
 				__args [2] = new JniArgumentValue ((appLovinInitializer == null) ? IntPtr.Zero : appLovinInitializer.Handle);
 				__args [3] = new JniArgumentValue ((appLovinAdFactory == null) ? IntPtr.Zero : appLovinAdFactory.Handle);
@@ -94,7 +94,7 @@ namespace Com.Applovin.Mediation.Rtb
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
 				// A null context reaches Java as null. The Java showAd decides how to handle it.
 				_members.InstanceMethods.InvokeAbstractVoidMethod ("showAd.(Landroid/content/Context;)V", this, __args);
 			} finally {

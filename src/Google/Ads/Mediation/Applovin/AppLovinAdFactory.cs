@@ -56,8 +56,7 @@ namespace Com.Google.Ads.Mediation.Applovin
 			var sdk = global::Java.Lang.Object.GetObject<global::Com.Applovin.Sdk.AppLovinSdk> (native_sdk, JniHandleOwnership.DoNotTransfer);
 			// The result becomes a new local reference whose ownership passes to the Java caller.
 			// A null result is returned as zero.
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.CreateIncentivizedInterstitial (sdk));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.CreateIncentivizedInterstitial (sdk));
 		}
 
 		/// <summary>
@@ -69,7 +68,7 @@ namespace Com.Google.Ads.Mediation.Applovin
 		{
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((sdk == null) ? IntPtr.Zero : ((global::Java.Lang.Object) sdk).Handle);
+				__args [0] = new JniArgumentValue ((sdk == null) ? IntPtr.Zero : sdk.Handle);
 				// The key must match the name and signature in the Register attribute. When a
 				// managed subclass calls base, this dispatches non-virtually to the Java method,
 				// so the call does not loop back into the managed override.
@@ -97,8 +96,7 @@ namespace Com.Google.Ads.Mediation.Applovin
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Google.Ads.Mediation.Applovin.AppLovinAdFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var zoneId = JNIEnv.GetString (native_zoneId, JniHandleOwnership.DoNotTransfer);
 			var sdk = global::Java.Lang.Object.GetObject<global::Com.Applovin.Sdk.AppLovinSdk> (native_sdk, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.CreateIncentivizedInterstitial (zoneId, sdk));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.CreateIncentivizedInterstitial (zoneId, sdk));
 		}
 
 		[global::Android.Runtime.Register ("createIncentivizedInterstitial", "(Ljava/lang/String;Lcom/applovin/sdk/AppLovinSdk;)Lcom/applovin/adview/AppLovinIncentivizedInterstitial;", "GetCreateIncentivizedInterstitial_Ljava_lang_String_Lcom_applovin_sdk_AppLovinSdk_Handler")]
@@ -109,7 +107,7 @@ namespace Com.Google.Ads.Mediation.Applovin
 			try {
 				var __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_zoneId);
-				__args [1] = new JniArgumentValue ((sdk == null) ? IntPtr.Zero : ((global::Java.Lang.Object) sdk).Handle);
+				__args [1] = new JniArgumentValue ((sdk == null) ? IntPtr.Zero : sdk.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("createIncentivizedInterstitial.(Ljava/lang/String;Lcom/applovin/sdk/AppLovinSdk;)Lcom/applovin/adview/AppLovinIncentivizedInterstitial;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Applovin.Adview.AppLovinIncentivizedInterstitial> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -133,8 +131,7 @@ namespace Com.Google.Ads.Mediation.Applovin
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Google.Ads.Mediation.Applovin.AppLovinAdFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var sdk = global::Java.Lang.Object.GetObject<global::Com.Applovin.Sdk.AppLovinSdk> (native_sdk, JniHandleOwnership.DoNotTransfer);
 			var context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.CreateInterstitialAdDialog (sdk, context));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.CreateInterstitialAdDialog (sdk, context));
 		}
 
 		[global::Android.Runtime.Register ("createInterstitialAdDialog", "(Lcom/applovin/sdk/AppLovinSdk;Landroid/content/Context;)Lcom/applovin/adview/AppLovinInterstitialAdDialog;", "GetCreateInterstitialAdDialog_Lcom_applovin_sdk_AppLovinSdk_Landroid_content_Context_Handler")]
@@ -142,8 +139,8 @@ namespace Com.Google.Ads.Mediation.Applovin
 		{
 			try {
 				var __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((sdk == null) ? IntPtr.Zero : ((global::Java.Lang.Object) sdk).Handle);
-				__args [1] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue ((sdk == null) ? IntPtr.Zero : sdk.Handle);
+				__args [1] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("createInterstitialAdDialog.(Lcom/applovin/sdk/AppLovinSdk;Landroid/content/Context;)Lcom/applovin/adview/AppLovinInterstitialAdDialog;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Applovin.Adview.IAppLovinInterstitialAdDialog> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -166,7 +163,7 @@ namespace Com.Google.Ads.Mediation.Applovin
 
 			// The runtime type is passed so that a managed subclass gets its own generated Java
 			// class rather than the base AppLovinAdFactory class.
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 			// This must run before FinishCreateInstance, which needs the handle to call the Java
 			// constructor. The local reference is handed over and becomes owned by this peer.
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);

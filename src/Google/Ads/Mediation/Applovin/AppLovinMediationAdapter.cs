@@ -20,25 +20,25 @@ namespace Com.Google.Ads.Mediation.Applovin
 		public const string ApplovinSdkErrorDomain = "com.applovin.sdk";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.ads.mediation.applovin']/class[@name='AppLovinMediationAdapter']/field[@name='ERROR_AD_ALREADY_REQUESTED']"
 		[Register ("ERROR_AD_ALREADY_REQUESTED")]
-		public const int ErrorAdAlreadyRequested = (int) 105;
+		public const int ErrorAdAlreadyRequested = 105;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.ads.mediation.applovin']/class[@name='AppLovinMediationAdapter']/field[@name='ERROR_AD_FORMAT_UNSUPPORTED']"
 		[Register ("ERROR_AD_FORMAT_UNSUPPORTED")]
-		public const int ErrorAdFormatUnsupported = (int) 108;
+		public const int ErrorAdFormatUnsupported = 108;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.ads.mediation.applovin']/class[@name='AppLovinMediationAdapter']/field[@name='ERROR_BANNER_SIZE_MISMATCH']"
 		[Register ("ERROR_BANNER_SIZE_MISMATCH")]
-		public const int ErrorBannerSizeMismatch = (int) 101;
+		public const int ErrorBannerSizeMismatch = 101;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.ads.mediation.applovin']/class[@name='AppLovinMediationAdapter']/field[@name='ERROR_DOMAIN']"
 		[Register ("ERROR_DOMAIN")]
 		public const string ErrorDomain = "com.google.ads.mediation.applovin";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.ads.mediation.applovin']/class[@name='AppLovinMediationAdapter']/field[@name='ERROR_EMPTY_BID_TOKEN']"
 		[Register ("ERROR_EMPTY_BID_TOKEN")]
-		public const int ErrorEmptyBidToken = (int) 104;
+		public const int ErrorEmptyBidToken = 104;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.ads.mediation.applovin']/class[@name='AppLovinMediationAdapter']/field[@name='ERROR_INVALID_SERVER_PARAMETERS']"
 		[Register ("ERROR_INVALID_SERVER_PARAMETERS")]
-		public const int ErrorInvalidServerParameters = (int) 110;
+		public const int ErrorInvalidServerParameters = 110;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.ads.mediation.applovin']/class[@name='AppLovinMediationAdapter']/field[@name='ERROR_PRESENTATON_AD_NOT_READY']"
 		[Register ("ERROR_PRESENTATON_AD_NOT_READY")]
-		public const int ErrorPresentatonAdNotReady = (int) 106;
+		public const int ErrorPresentatonAdNotReady = 106;
 
 		/// <summary>
 		/// Each delegate is created on first use and kept in a static field. Native code holds its
@@ -92,7 +92,7 @@ namespace Com.Google.Ads.Mediation.Applovin
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				// A null argument goes to Java as a null reference instead of throwing on the
 				// managed side.
-				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
 				__args [1] = new JniArgumentValue ((initializationCompleteCallback == null) ? IntPtr.Zero : ((global::Java.Lang.Object) initializationCompleteCallback).Handle);
 				__args [2] = new JniArgumentValue (native_mediationConfigurations);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
@@ -185,7 +185,7 @@ namespace Com.Google.Ads.Mediation.Applovin
 
 			// The runtime type is passed so a managed subclass is created as its own Java class,
 			// not as the plain adapter class.
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 			// The handle must be set before FinishCreateInstance, which runs the Java constructor
 			// on it. TransferLocalRef makes this peer own the local reference from
 			// StartCreateInstance and release it.
@@ -283,7 +283,7 @@ namespace Com.Google.Ads.Mediation.Applovin
 			const string __id = "collectSignals.(Lcom/google/android/gms/ads/mediation/rtb/RtbSignalData;Lcom/google/android/gms/ads/mediation/rtb/SignalCallbacks;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((rtbSignalData == null) ? IntPtr.Zero : ((global::Java.Lang.Object) rtbSignalData).Handle);
+				__args [0] = new JniArgumentValue ((rtbSignalData == null) ? IntPtr.Zero : rtbSignalData.Handle);
 				__args [1] = new JniArgumentValue ((signalCallbacks == null) ? IntPtr.Zero : ((global::Java.Lang.Object) signalCallbacks).Handle);
 				// A null configuration or callback reaches Java as null. How that is handled is
 				// decided on the Java side.
@@ -316,7 +316,7 @@ namespace Com.Google.Ads.Mediation.Applovin
 			const string __id = "loadBannerAd.(Lcom/google/android/gms/ads/mediation/MediationBannerAdConfiguration;Lcom/google/android/gms/ads/mediation/MediationAdLoadCallback;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((adConfiguration == null) ? IntPtr.Zero : ((global::Java.Lang.Object) adConfiguration).Handle);
+				__args [0] = new JniArgumentValue ((adConfiguration == null) ? IntPtr.Zero : adConfiguration.Handle);
 				__args [1] = new JniArgumentValue ((callback == null) ? IntPtr.Zero : ((global::Java.Lang.Object) callback).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
@@ -347,7 +347,7 @@ namespace Com.Google.Ads.Mediation.Applovin
 			const string __id = "loadInterstitialAd.(Lcom/google/android/gms/ads/mediation/MediationInterstitialAdConfiguration;Lcom/google/android/gms/ads/mediation/MediationAdLoadCallback;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((adConfiguration == null) ? IntPtr.Zero : ((global::Java.Lang.Object) adConfiguration).Handle);
+				__args [0] = new JniArgumentValue ((adConfiguration == null) ? IntPtr.Zero : adConfiguration.Handle);
 				__args [1] = new JniArgumentValue ((callback == null) ? IntPtr.Zero : ((global::Java.Lang.Object) callback).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
@@ -378,7 +378,7 @@ namespace Com.Google.Ads.Mediation.Applovin
 			const string __id = "loadRewardedAd.(Lcom/google/android/gms/ads/mediation/MediationRewardedAdConfiguration;Lcom/google/android/gms/ads/mediation/MediationAdLoadCallback;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((adConfiguration == null) ? IntPtr.Zero : ((global::Java.Lang.Object) adConfiguration).Handle);
+				__args [0] = new JniArgumentValue ((adConfiguration == null) ? IntPtr.Zero : adConfiguration.Handle);
 				__args [1] = new JniArgumentValue ((callback == null) ? IntPtr.Zero : ((global::Java.Lang.Object) callback).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
@@ -409,7 +409,7 @@ namespace Com.Google.Ads.Mediation.Applovin
 			const string __id = "loadRtbInterstitialAd.(Lcom/google/android/gms/ads/mediation/MediationInterstitialAdConfiguration;Lcom/google/android/gms/ads/mediation/MediationAdLoadCallback;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((adConfiguration == null) ? IntPtr.Zero : ((global::Java.Lang.Object) adConfiguration).Handle);
+				__args [0] = new JniArgumentValue ((adConfiguration == null) ? IntPtr.Zero : adConfiguration.Handle);
 				__args [1] = new JniArgumentValue ((callback == null) ? IntPtr.Zero : ((global::Java.Lang.Object) callback).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
@@ -440,7 +440,7 @@ namespace Com.Google.Ads.Mediation.Applovin
 			const string __id = "loadRtbRewardedAd.(Lcom/google/android/gms/ads/mediation/MediationRewardedAdConfiguration;Lcom/google/android/gms/ads/mediation/MediationAdLoadCallback;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((adConfiguration == null) ? IntPtr.Zero : ((global::Java.Lang.Object) adConfiguration).Handle);
+				__args [0] = new JniArgumentValue ((adConfiguration == null) ? IntPtr.Zero : adConfiguration.Handle);
 				__args [1] = new JniArgumentValue ((callback == null) ? IntPtr.Zero : ((global::Java.Lang.Object) callback).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
@@ -574,7 +574,7 @@ namespace Com.Google.Ads.Mediation.Applovin
 					id_equals_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "equals", "(Ljava/lang/Object;)Z");
 				JValue* __args = stackalloc JValue [1];
 				// A null obj is passed to Java as a null reference.
-				__args [0] = new JValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
+				__args [0] = new JValue ((obj == null) ? IntPtr.Zero : obj.Handle);
 				return JNIEnv.CallBooleanMethod  (Handle, id_equals_Ljava_lang_Object_, __args);
 			}
 
