@@ -56,8 +56,8 @@ namespace Com.Applovin.Mediation.Rtb
 				// that does not derive from it throws InvalidCastException before Java is reached.
 				__args [0] = new JniArgumentValue ((adConfiguration == null) ? IntPtr.Zero : adConfiguration.Handle);
 				__args [1] = new JniArgumentValue ((callback == null) ? IntPtr.Zero : ((global::Java.Lang.Object) callback).Handle);
-				// These two are bound classes as well, so their Handle is read directly. Null is passed as
-				// a null handle.
+				// These two are bound classes as well, so their Handle is read directly. Null is
+				// passed as a null handle.
 				__args [2] = new JniArgumentValue ((appLovinInitializer == null) ? IntPtr.Zero : appLovinInitializer.Handle);
 				__args [3] = new JniArgumentValue ((appLovinAdFactory == null) ? IntPtr.Zero : appLovinAdFactory.Handle);
 				// The four-argument signature string must match the Java constructor exactly in
